@@ -26,18 +26,18 @@ namespace LibUsbDotNet.Main
 
     public class UsbDeviceFinder
     {
-        public int Vid { get; private set; }
-        public int Pid { get; private set; }
+        private readonly int mVid;
+        private readonly int mPid;
 
         public UsbDeviceFinder(int vid, int pid)
         {
-            Vid = vid;
-            Pid = pid;
+            mVid = vid;
+            mPid = pid;
         }
 
-        public bool Check(UsbDeviceInfo info)
+        internal bool Check(UsbDeviceInfo info)
         {
-            return info.VendorID == Vid && info.ProductID == Pid;
+            return info.VendorID == mVid && info.ProductID == mPid;
         }
     }
 
@@ -46,16 +46,17 @@ namespace LibUsbDotNet.Main
     {
         private readonly byte[] mDescriptor;
 
-        public string ManufacturerString { get; private set; }
-        public string ProductString { get; private set; }
-        public string SerialString { get; private set; }
+        private readonly string mManufacturerString;
+        private readonly string mSerialString;
 
-        public int VendorID
+        public string ProductString { get; private set; }
+
+        internal int VendorID
         {
             get { return Word(8); }
         }
 
-        public int ProductID
+        internal int ProductID
         {
             get { return Word(10); }
         }
@@ -63,9 +64,9 @@ namespace LibUsbDotNet.Main
         internal UsbDeviceInfo(LoopbackDevice device)
         {
             mDescriptor = device.Descriptor;
-            ManufacturerString = device.GetString(mDescriptor[14]);
+            mManufacturerString = device.GetString(mDescriptor[14]);
             ProductString = device.GetString(mDescriptor[15]);
-            SerialString = device.GetString(mDescriptor[16]);
+            mSerialString = device.GetString(mDescriptor[16]);
         }
 
         private int Word(int offset)
@@ -87,9 +88,9 @@ namespace LibUsbDotNet.Main
             sb.AppendFormat("VendorID: 0x{0:X4}\n", VendorID);
             sb.AppendFormat("ProductID: 0x{0:X4}\n", ProductID);
             sb.AppendFormat("BcdDevice: 0x{0:X4}\n", Word(12));
-            sb.AppendFormat("Manufacturer: {0}\n", ManufacturerString);
+            sb.AppendFormat("Manufacturer: {0}\n", mManufacturerString);
             sb.AppendFormat("Product: {0}\n", ProductString);
-            sb.AppendFormat("SerialNumber: {0}\n", SerialString);
+            sb.AppendFormat("SerialNumber: {0}\n", mSerialString);
             sb.AppendFormat("ConfigurationCount: {0}\n", mDescriptor[17]);
 
             return sb.ToString();
