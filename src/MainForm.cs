@@ -1,9 +1,7 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Timers;
 using System.Windows.Forms;
 using LibUsbDotNet;
 using LibUsbDotNet.Main;
@@ -20,8 +18,8 @@ namespace DrabeRex
         private UsbEndpointReader mEp1Reader;
         private UsbEndpointReader mEp3Reader;
 
-        private const byte Ep0 = (byte)0;
-        private const byte EpNone = (byte)0xff;
+        private const byte Ep0 = 0;
+        private const byte EpNone = 0xff;
         private const string RtSettingsPath = "Settings.json";
 
         public string AssemblyTitle
@@ -65,7 +63,7 @@ namespace DrabeRex
 
         private void InitializeProperties()
         {
-            ControlUtils.DisableMouseWheel((Control)comboBoxDeviceList);
+            ControlUtils.DisableMouseWheel(comboBoxDeviceList);
         }
 
 
