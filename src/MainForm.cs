@@ -18,7 +18,7 @@ namespace DrabeRex
         private UsbEndpointReader mEp1Reader;
         private UsbEndpointReader mEp3Reader;
 
-        private const byte Ep0 = 0;
+        private const byte Interface0 = 0;
         private const byte EpNone = 0xff;
         private const string RtSettingsPath = "Settings.json";
 
@@ -253,7 +253,7 @@ namespace DrabeRex
 
                         if (wholeUsbDevice != null)
                         {
-                            wholeUsbDevice.ReleaseInterface(Ep0);
+                            wholeUsbDevice.ReleaseInterface(Interface0);
                         }
 
                         mUsbDevice.Close();
@@ -462,7 +462,7 @@ namespace DrabeRex
                 // are opened; reversing this order leaves the readers bound to an unclaimed
                 // interface.
                 wholeUsbDevice.SetConfiguration(1);
-                wholeUsbDevice.ClaimInterface(Ep0);
+                wholeUsbDevice.ClaimInterface(Interface0);
 
                 //Create USB Endpoint Reader
                 mEp1Reader = mUsbDevice.OpenEndpointReader(ReadEndpointID.Ep01);
