@@ -133,10 +133,8 @@ namespace DrabeRex
 
         private void RebuildAndSaveRtSettings()
         {
-            // This copy is never used. If either text box fails to parse, mSettings stays
-            // unchanged and the previous IDs are saved instead.
-            RtSettings settings = new RtSettings(mSettings);
-
+            // If either text box fails to parse, mSettings stays unchanged and the previous IDs
+            // are saved instead.
             try 
             {
                 // Convert.ToUInt16 with base 16 accepts an optional "0x" prefix, which is why the
