@@ -227,7 +227,7 @@ namespace DrabeRex
             //Append timestamp in local time
             if (checkBoxRxTimestamp.Checked)
             {
-                output = string.Format("[{0}] {1}", DateTime.Now.ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss"), output);
+                output = string.Format("[{0}] {1}", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), output);
             }
 
             HandleRxPrint(output);
