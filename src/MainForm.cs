@@ -346,12 +346,12 @@ namespace DrabeRex
 
         private void OnRxEp1Data(object sender, EndpointDataEventArgs e)
         {
-            RxPrint(0x81, e.Buffer, e.Count);
+            RxPrint((byte)ReadEndpointID.Ep01, e.Buffer, e.Count);
         }
 
         private void OnRxEp3Data(object sender, EndpointDataEventArgs e)
         {
-            RxPrint(0x83, e.Buffer, e.Count);
+            RxPrint((byte)ReadEndpointID.Ep03, e.Buffer, e.Count);
         }
 
         private void TxData(WriteEndpointID ep_num, string text)
