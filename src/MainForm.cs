@@ -315,6 +315,13 @@ namespace DrabeRex
                 return;
             }
 
+            // A device found or opened by an earlier scan is closed first, so a new scan neither
+            // leaves it claimed nor keeps the TX buttons enabled for a device that is gone.
+            buttonOpen.Text = "Open";
+            buttonTxEP2.Enabled = false;
+            buttonTxEP4.Enabled = false;
+            CloseUsbDevice();
+
             // Build USB device finder
             mUsbFinder = new UsbDeviceFinder(vid, pid);
 
@@ -363,8 +370,8 @@ namespace DrabeRex
                 string hexstr = text.Replace(" ", "");
 
                 // An odd digit count is padded with a trailing zero, so "ABC" becomes "ABC0" and
-                // sends 0xAB, 0xC0; a lone "A" sends 0xA0. Non-hex characters make Convert.ToByte
-                // throw, which is not caught here.
+                // sends 0xAB, 0xC0; a lone "A" sends 0xA0. Non-hex characters raise a warning and
+                // nothing is sent.
                 if (hexstr.Length % 2 != 0)
                 {
                     hexstr = hexstr + "0";
@@ -373,9 +380,17 @@ namespace DrabeRex
                 // Two hex digits per byte: "01 02 FF" strips to six digits and yields three bytes.
                 data = new byte[hexstr.Length / 2];
 
-                for (int idx = 0; idx < data.Length; idx++)
+                try
                 {
-                    data[idx] = Convert.ToByte(hexstr.Substring(idx * 2, 2), 16);
+                    for (int idx = 0; idx < data.Length; idx++)
+                    {
+                        data[idx] = Convert.ToByte(hexstr.Substring(idx * 2, 2), 16);
+                    }
+                }
+                catch
+                {
+                    HandleAlarm(AlarmLevel.WARN, "Invalid hex data!");
+                    return;
                 }
             }
             else
@@ -509,7 +524,7 @@ namespace DrabeRex
             else
             {
                 // Same hex parsing as TxData: an odd length is padded with '0', and invalid digits
-                // throw out of this handler.
+                // raise a warning and leave the text as it is.
                 string hexstr = text.Replace(" ", "");
 
                 if (hexstr.Length % 2 != 0)
@@ -519,9 +534,17 @@ namespace DrabeRex
 
                 byte[] data = new byte[hexstr.Length / 2];
 
-                for (int idx = 0; idx < data.Length; idx++)
+                try
                 {
-                    data[idx] = Convert.ToByte(hexstr.Substring(idx * 2, 2), 16);
+                    for (int idx = 0; idx < data.Length; idx++)
+                    {
+                        data[idx] = Convert.ToByte(hexstr.Substring(idx * 2, 2), 16);
+                    }
+                }
+                catch
+                {
+                    HandleAlarm(AlarmLevel.WARN, "Invalid hex data!");
+                    return;
                 }
 
                 textBoxTx.Text = Encoding.ASCII.GetString(data);

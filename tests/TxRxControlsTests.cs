@@ -21,6 +21,11 @@ namespace DrabeRex.Tests
                 tx.Text = "4869 4";
                 ui.Check("checkBoxTxHex", false);
                 Assert.Equal("Hi@", tx.Text);
+
+                ui.Check("checkBoxTxHex", true);
+                tx.Text = "zz";
+                Assert.Equal("WARN", ui.ForAlarm(() => ui.Check("checkBoxTxHex", false)));
+                Assert.Equal("zz", tx.Text);
             }
         }
 

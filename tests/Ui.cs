@@ -77,6 +77,12 @@ namespace DrabeRex.Tests
         // or null when none came.
         public string ClickForAlarm(string name)
         {
+            return ForAlarm(() => Click(name));
+        }
+
+        // Runs the action and closes the message box that it shows, as ClickForAlarm does.
+        public string ForAlarm(Action action)
+        {
             string caption = null;
             Timer timer = new Timer { Interval = 100 };
 
@@ -94,7 +100,7 @@ namespace DrabeRex.Tests
             };
 
             timer.Start();
-            Click(name);
+            action();
             WaitFor(() => caption != null);
             timer.Dispose();
             return caption;

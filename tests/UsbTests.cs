@@ -103,6 +103,28 @@ namespace DrabeRex.Tests
 
                 Send(ui, "buttonTxEP2", "48 69 A");
                 Assert.True(ui.WaitFor(() => ui.Rx.Contains("[EP1] 48 69 A0")), ui.Rx);
+
+                ui.Get<TextBox>("textBoxTx").Text = "48 zz";
+                Assert.Equal("WARN", ui.ClickForAlarm("buttonTxEP2"));
+            }
+        }
+
+        [Fact]
+        public void ScanAgainClosesTheOpenDevice()
+        {
+            using (Ui ui = OpenLoopback())
+            {
+                ui.Get<TextBox>("textBoxPID").Text = "0x0002";
+                Assert.Equal("ERROR", ui.ClickForAlarm("buttonScan"));
+                Assert.Equal("Open", ui.Get<Button>("buttonOpen").Text);
+                Assert.False(ui.Get<Button>("buttonTxEP2").Enabled);
+
+                ui.Get<TextBox>("textBoxPID").Text = "0x0001";
+                ui.Click("buttonScan");
+                ui.Click("buttonOpen");
+                ui.Click("buttonRxClean");
+                Send(ui, "buttonTxEP2", "again");
+                Assert.True(ui.WaitFor(() => ui.Rx.Contains("[EP1] again")), ui.Rx);
             }
         }
 
